@@ -25,7 +25,7 @@ public class UFOLean : MonoBehaviour {
         // Vertical input tips about x; horizontal is negated and rolls about z.
         transform.localEulerAngles = new Vector3(Mathf.Clamp (yTilt, -maxAngle, maxAngle), 0, Mathf.Clamp(-xTilt, -maxAngle, maxAngle));
 
-        // With xTilt 20 and deltaTime 0.02, t is 0.4, so pitch is 1.4.
-        audioSource.pitch = Mathf.Lerp(minPitch, maxPitch, Mathf.Abs(xTilt) * Time.deltaTime);
+        // With xTilt 10 and maxAngle 20, t is 0.5, so pitch is 1.5.
+        audioSource.pitch = Mathf.Lerp(minPitch, maxPitch, Mathf.Abs(xTilt) / maxAngle);
     }
 }

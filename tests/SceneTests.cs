@@ -24,6 +24,6 @@ public class SceneTests : Scene {
 		Time.deltaTime = 0.1f;
 		Send("Update");
 		Assert.Equal(-6f, ufo.transform.localEulerAngles.z, 4);
-		Assert.Equal(1.6f, hum.pitch, 4);
+		Assert.Equal(1.3f, hum.pitch, 4);
 	}
 }
